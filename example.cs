@@ -3,4 +3,5 @@ using ForgeDevSetup.Models;
 using ForgeDevSetup.Services;
 
 Console.WriteLine(new DevTool("Git", "Version control", "git", "--version", ToolInstallKind.Winget, "Git.Git"));
-Console.WriteLine(new GuideAnswer("Git is ready.", ["Next"], GuideMood.Celebrating));
+var answer = new GuideAnswer("Ready.", ["Next"], GuideMood.Celebrating);
+Console.WriteLine($"{answer} {string.Join(", ", answer.Suggestions)}");
